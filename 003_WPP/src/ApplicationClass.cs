@@ -1,0 +1,54 @@
+namespace WPP {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    
+    /// <summary>
+    /// TypeLibType 2 is TYPEFLAG_FCANCREATE. Instantiating this ComImport class asks COM to create
+    /// the object under this CLSID, so the application must be registered.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("44720441-94BF-4940-926D-4F38FECF2A47")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    public class ApplicationClass : _Application, Application, EApplication_Event 
+    {
+
+        /// <summary>
+        /// Members are extern and InternalCall. The runtime forwards each call to the COM object,
+        /// so there is no managed body to change.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(((short)(64)))]
+        [DispId(268435201)]
+        public virtual extern void zimp_DispObj_Reserved1();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(268435202)]
+        [TypeLibFunc(((short)(64)))]
+        public virtual extern void zimp_DispObj_Reserved2();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(((short)(64)))]
+        [DispId(268435203)]
+        public virtual extern void zimp_DispObj_Reserved3();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(((short)(64)))]
+        [DispId(268435204)]
+        public virtual extern void zimp_DispObj_Reserved4();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(((short)(64)))]
+        [DispId(268435205)]
+        public virtual extern void zimp_DispObj_Reserved5();
+
+        /// <summary>
+        /// Quit ends the application process. References held after this point can fail with
+        /// disconnected-server errors.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2021)]
+        public virtual extern void Quit();
+    }
+}
