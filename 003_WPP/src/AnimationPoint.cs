@@ -10,7 +10,7 @@ namespace WPP {
     [System.Runtime.InteropServices.GuidAttribute("447204EB-94BF-4940-926D-4F38FECF2A47")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [TypeLibType(((short)(4288)))]
-    public interface AnimationPoint : _IBranerexDispObj {
+    public interface AnimationPoint : _IKsoDispObj {
         
         [DispId(1000)]
         Application Application {

@@ -10,7 +10,7 @@ namespace WPP {
     [System.Runtime.InteropServices.GuidAttribute("4472048B-94BF-4940-926D-4F38FECF2A47")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [TypeLibType(((short)(4288)))]
-    public interface AnimationSettings : _IBranerexDispObj {
+    public interface AnimationSettings : _IKsoDispObj {
         
         [DispId(1000)]
         Application Application {

@@ -50,5 +50,21 @@ namespace WPP {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2021)]
         public virtual extern void Quit();
+
+        /// <summary>
+        /// The events of EApplication_Event have no body here: the runtime routes each add and
+        /// remove to the EApplication_EventProvider that the interface names.
+        /// </summary>
+        public virtual extern event EApplication_NewPresentationEventHandler NewPresentation;
+        public virtual extern event EApplication_WindowActivateEventHandler WindowActivate;
+        public virtual extern event EApplication_PresentationBeforeSaveEventHandler PresentationBeforeSave;
+        public virtual extern event EApplication_SlideShowBeginEventHandler SlideShowBegin;
+        public virtual extern event EApplication_SlideShowEndEventHandler SlideShowEnd;
+        public virtual extern event EApplication_PresentationBeforeCloseEventHandler PresentationBeforeClose;
+        public virtual extern event EApplication_PresentationBeforeSaveAsEventHandler PresentationBeforeSaveAs;
+        public virtual extern event EApplication_PresentationPrintEventHandler PresentationPrint;
+        public virtual extern event EApplication_WindowSelectionChangeEventHandler WindowSelectionChange;
+        public virtual extern event EApplication_SlideSelectionChangedEventHandler SlideSelectionChanged;
+        public virtual extern event EApplication_PresentationAfterSaveEventHandler PresentationAfterSave;
     }
 }

@@ -10,7 +10,7 @@ namespace WPP {
     [System.Runtime.InteropServices.GuidAttribute("9149393B-5A91-11CF-8700-00AA0060263B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [TypeLibType(((short)(4288)))]
-    public interface Border : _IBranerexDispObj {
+    public interface Border : _IKsoDispObj {
         
         /// <summary>
         /// These are the standard Application, Creator and Parent members at DispIds 1000 to 1002.

@@ -10,7 +10,7 @@ namespace WPP {
     [System.Runtime.InteropServices.GuidAttribute("91493497-5A91-11CF-8700-00AA0060263B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [TypeLibType(((short)(4288)))]
-    public interface BulletFormat : _IBranerexDispObj {
+    public interface BulletFormat : _IKsoDispObj {
         
         /// <summary>
         /// Application is marshalled as an interface pointer, so the caller gets a typed wrapper

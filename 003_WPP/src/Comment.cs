@@ -4,7 +4,7 @@ namespace WPP {
     
     
     /// <summary>
-    /// Comment does not derive from _IBranerexDispObj. Its first vtable slot after the dispatch
+    /// Comment does not derive from _IKsoDispObj. Its first vtable slot after the dispatch
     /// members is Author, and inserting the base block here would misalign every call.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("447204D5-94BF-4940-926D-4F38FECF2A47")]

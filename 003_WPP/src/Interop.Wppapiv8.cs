@@ -9,7 +9,7 @@ namespace WPP
     /// calls land on the wrong slot.
     /// </summary>
     [ComImport, Guid("44720457-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
-    public interface DocumentWindow : _IBranerexDispObj
+    public interface DocumentWindow : _IKsoDispObj
     {
         /// <summary>
         /// DispIds 0x3e8 to 0x3ea are shared by Application, Creator and Parent across these
@@ -143,7 +143,7 @@ namespace WPP
     /// as DocumentWindow.
     /// </summary>
     [ComImport, Guid("447204DF-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
-    public interface Effect : _IBranerexDispObj
+    public interface Effect : _IKsoDispObj
     {
         [DispId(0x3e8)]
         WPP.Application Application { [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8)] get; }
@@ -188,7 +188,7 @@ namespace WPP
     }
 
     [ComImport, Guid("447204E2-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
-    public interface EffectInformation : _IBranerexDispObj
+    public interface EffectInformation : _IKsoDispObj
     {
         [DispId(0x3e8)]
         WPP.Application Application { [return: MarshalAs(UnmanagedType.Interface)][DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -215,7 +215,7 @@ namespace WPP
     /// slot order must be kept as it stands or calls will hit the wrong vtable entries.
     /// </summary>
     [ComImport, Guid("447204E1-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
-    public interface EffectParameters : _IBranerexDispObj
+    public interface EffectParameters : _IKsoDispObj
     {
         [DispId(0x3e8)]
         WPP.Application Application { [return: MarshalAs(UnmanagedType.Interface)][DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -246,7 +246,7 @@ namespace WPP
     /// returned object rather than by assigning a new one.
     /// </summary>
     [ComImport, Guid("44720495-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
-    public interface Font : _IBranerexDispObj
+    public interface Font : _IKsoDispObj
     {
         [DispId(0x3e8)]
         WPP.Application Application { [return: MarshalAs(UnmanagedType.Interface)][DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)] get; }
