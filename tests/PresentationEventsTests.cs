@@ -84,7 +84,6 @@ public class PresentationEventsTests
         Assert.Throws<COMException>(() => events.NewPresentation += handler);
         Assert.Throws<COMException>(() => events.NewPresentation += handler);
         Assert.Equal(2, application.Lookups);
-        ((IDisposable)events).Dispose();
     }
 
     [Fact]
