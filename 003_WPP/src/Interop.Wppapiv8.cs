@@ -211,7 +211,7 @@ namespace WPP
     }
 
     /// <summary>
-    /// Description comes after the reserved methods here, unlike the sibling interfaces, and that
+    /// Description comes before the reserved methods here, as in the sibling interfaces, and that
     /// slot order must be kept as it stands or calls will hit the wrong vtable entries.
     /// </summary>
     [ComImport, Guid("447204E1-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
@@ -223,6 +223,12 @@ namespace WPP
         int Creator { [DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x3ea)]
         object Parent { [return: MarshalAs(UnmanagedType.IDispatch)][DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        /// <summary>
+        /// This getter sits just above the reserved methods; moving it below them would change
+        /// the layout the host expects.
+        /// </summary>
+        [DispId(0xfffff06)]
+        string Description { [return: MarshalAs(UnmanagedType.BStr)][MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff06)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff01), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
         [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff02), MethodImpl(MethodImplOptions.InternalCall)]
@@ -233,12 +239,6 @@ namespace WPP
         void zimp_DispObj_Reserved4();
         [DispId(0xfffff05), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
-        /// <summary>
-        /// This getter sits in the last slot of this interface; moving it above the reserved
-        /// methods would change the layout the host expects.
-        /// </summary>
-        [DispId(0xfffff06)]
-        string Description { [return: MarshalAs(UnmanagedType.BStr)][MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff06)] get; }
     }
 
     /// <summary>
