@@ -7,10 +7,10 @@ namespace ET
 	/// <summary>
 	/// The members must stay in this exact order because a ComImport interface is called through
 	/// its vtable, and each member takes the next slot. Moving or removing any member shifts every
-	/// later slot, so calls reach the wrong native method. 4160 marks the interface as dual, so
+	/// later slot, so calls reach the wrong native method. FDual marks the interface as dual, so
 	/// late-bound callers use the DispIds instead.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("45541092-5750-5300-4B49-4E47534F4654")]
 	[ComImport]
 	public interface Solver : _IKsoDispObj
@@ -50,27 +50,27 @@ namespace ET
 		/// The hidden reserved entries keep their slots so that Description and the solver methods
 		/// below land at the right offsets. Never delete them, even though nothing calls them.
 		/// </summary>
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(268435201)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void zimp_DispObj_Reserved1();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(268435202)]
 		void zimp_DispObj_Reserved2();
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(268435203)]
 		void zimp_DispObj_Reserved3();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(268435204)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void zimp_DispObj_Reserved4();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(268435205)]
 		void zimp_DispObj_Reserved5();
@@ -147,7 +147,7 @@ namespace ET
 	/// entries come first and must not be reordered.
 	/// </summary>
 	[Guid("45541097-5750-5300-4B49-4E47534F4654")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
 	public interface Sort : _IKsoDispObj
 	{
@@ -177,27 +177,27 @@ namespace ET
 			get;
 		}
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(268435201)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void zimp_DispObj_Reserved1();
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(268435202)]
 		void zimp_DispObj_Reserved2();
 
 		[DispId(268435203)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved3();
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(268435204)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved4();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(268435205)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void zimp_DispObj_Reserved5();
@@ -318,7 +318,7 @@ namespace ET
 	/// This interface follows the same slot layout as Sort and Solver. Its reserved slots must stay
 	/// in place for the members after them to resolve.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("45541095-5750-5300-4B49-4E47534F4654")]
 	[ComImport]
 	public interface SortField : _IKsoDispObj
@@ -350,28 +350,28 @@ namespace ET
 		}
 
 		[DispId(268435201)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void zimp_DispObj_Reserved1();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(268435202)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void zimp_DispObj_Reserved2();
 
 		[DispId(268435203)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved3();
 
 		[DispId(268435204)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void zimp_DispObj_Reserved4();
 
 		[DispId(268435205)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved5();
 
 		[DispId(268435206)]

@@ -4,13 +4,13 @@ namespace WPP {
 
     
     /// <summary>
-    /// TypeLibType 2 is TYPEFLAG_FCANCREATE. Instantiating this ComImport class asks COM to create
+    /// FCanCreate lets this ComImport class be instantiated, which asks COM to create
     /// the object under this CLSID, so the application must be registered.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("44720441-94BF-4940-926D-4F38FECF2A47")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ApplicationClass : _Application, Application, EApplication_Event 
     {
 
@@ -19,27 +19,27 @@ namespace WPP {
         /// so there is no managed body to change.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435201)]
         public virtual extern void zimp_DispObj_Reserved1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void zimp_DispObj_Reserved2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435203)]
         public virtual extern void zimp_DispObj_Reserved3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435204)]
         public virtual extern void zimp_DispObj_Reserved4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435205)]
         public virtual extern void zimp_DispObj_Reserved5();
 

@@ -9,7 +9,7 @@ namespace WPP {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("91493497-5A91-11CF-8700-00AA0060263B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface BulletFormat : _IKsoDispObj {
         
         /// <summary>
@@ -49,26 +49,26 @@ namespace WPP {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435202)]
         void zimp_DispObj_Reserved2();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435204)]
         void zimp_DispObj_Reserved4();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435205)]
         void zimp_DispObj_Reserved5();
         

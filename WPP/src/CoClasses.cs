@@ -12,15 +12,15 @@ namespace WPP
     [ComImport, Guid("803381A2-5D7B-4A6D-9990-DDF2456C2994"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _Application
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(268435201)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435201)]
         void zimp_DispObj_Reserved1();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435202), TypeLibFunc((short)64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435202), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(268435203)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435203)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(268435204)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435204)]
         void zimp_DispObj_Reserved4();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(268435205)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435205)]
         void zimp_DispObj_Reserved5();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2021)]
         void Quit();
@@ -41,15 +41,15 @@ namespace WPP
     [ComImport, Guid("2F81D03A-7CE7-40C4-8925-C0BCD72FB434"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _Presentation
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(268435201)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435201)]
         void zimp_DispObj_Reserved1();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435202), TypeLibFunc((short)64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435202), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(268435204)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435204)]
         void zimp_DispObj_Reserved4();
-        [TypeLibFunc((short)64), DispId(268435205), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435205), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435203), TypeLibFunc((short)64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435203), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2007)]
         void ApplyTemplate([MarshalAs(UnmanagedType.BStr), In] string FileName);
@@ -66,15 +66,15 @@ namespace WPP
     [ComImport, Guid("3B570702-094F-4DC6-A0CB-734FBAEC3192"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _Slide
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF01)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF01)]
         void zimp_DispObj_Reserved1();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF02)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF02)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF03)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF03)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF04)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF04)]
         void zimp_DispObj_Reserved4();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF05)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF05)]
         void zimp_DispObj_Reserved5();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7db)]
         void Select();

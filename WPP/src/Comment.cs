@@ -9,7 +9,7 @@ namespace WPP {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("447204D5-94BF-4940-926D-4F38FECF2A47")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface Comment {
         
         /// <summary>

@@ -9,7 +9,7 @@ namespace WPP {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("447204D7-94BF-4940-926D-4F38FECF2A47")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface Design : _IKsoDispObj {
         
         [DispId(1000)]
@@ -37,26 +37,26 @@ namespace WPP {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435204)]
         void zimp_DispObj_Reserved4();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435205)]
         void zimp_DispObj_Reserved5();
         

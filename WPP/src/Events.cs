@@ -26,7 +26,7 @@ namespace WPP
     /// The source interfaces of a slide, a master and a presentation. No handler of theirs is
     /// declared, so they have no members; their IIDs are the ones their providers' Init looks up.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("4472046D-94BF-4940-926D-4F38FECF2A47"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("4472046D-94BF-4940-926D-4F38FECF2A47"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface SldEvents
     {
     }
@@ -36,7 +36,7 @@ namespace WPP
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("447204D2-94BF-4940-926D-4F38FECF2A47"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("447204D2-94BF-4940-926D-4F38FECF2A47"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MasterEvents
     {
     }
@@ -46,7 +46,7 @@ namespace WPP
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("44720463-94BF-4940-926D-4F38FECF2A47"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("44720463-94BF-4940-926D-4F38FECF2A47"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface PresEvents
     {
     }
@@ -60,7 +60,7 @@ namespace WPP
     /// The source interface of an OCX control's extender, which tells when the control gains and
     /// loses the focus. Its IID is the one OCXExtenderEvents_EventProvider's Init looks up.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("914934C1-5A91-11CF-8700-00AA0060263B"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("914934C1-5A91-11CF-8700-00AA0060263B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface OCXExtenderEvents
     {
         void GotFocus();

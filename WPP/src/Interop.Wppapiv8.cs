@@ -8,7 +8,7 @@ namespace WPP
     /// through its vtable slots in declaration order, so moving, adding or removing a member makes
     /// calls land on the wrong slot.
     /// </summary>
-    [ComImport, Guid("44720457-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
+    [ComImport, Guid("44720457-94BF-4940-926D-4F38FECF2A47"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface DocumentWindow : _IKsoDispObj
     {
         /// <summary>
@@ -48,11 +48,11 @@ namespace WPP
     }
 
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispatch source interface, so the host calls these
+    /// InterfaceIsIDispatch makes this a pure dispatch source interface, so the host calls these
     /// handlers by DispId alone and the declaration order here does not matter, unlike the dual
     /// interfaces in this file.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("447204C2-94BF-4940-926D-4F38FECF2A47"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("447204C2-94BF-4940-926D-4F38FECF2A47"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface EApplication
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d7)]
@@ -142,7 +142,7 @@ namespace WPP
     /// Effect is a dual interface as well, so its member order is fixed for the same vtable reason
     /// as DocumentWindow.
     /// </summary>
-    [ComImport, Guid("447204DF-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
+    [ComImport, Guid("447204DF-94BF-4940-926D-4F38FECF2A47"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface Effect : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -187,7 +187,7 @@ namespace WPP
         void zimp_DispObj_Reserved5();
     }
 
-    [ComImport, Guid("447204E2-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
+    [ComImport, Guid("447204E2-94BF-4940-926D-4F38FECF2A47"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface EffectInformation : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -214,7 +214,7 @@ namespace WPP
     /// Description comes before the reserved methods here, as in the sibling interfaces, and that
     /// slot order must be kept as it stands or calls will hit the wrong vtable entries.
     /// </summary>
-    [ComImport, Guid("447204E1-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
+    [ComImport, Guid("447204E1-94BF-4940-926D-4F38FECF2A47"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface EffectParameters : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -245,7 +245,7 @@ namespace WPP
     /// Font exposes Color as a read-only ColorFormat, so callers change the colour through the
     /// returned object rather than by assigning a new one.
     /// </summary>
-    [ComImport, Guid("44720495-94BF-4940-926D-4F38FECF2A47"), TypeLibType((short) 4288)]
+    [ComImport, Guid("44720495-94BF-4940-926D-4F38FECF2A47"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface Font : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -270,11 +270,11 @@ namespace WPP
     }
 
     /// <summary>
-    /// ClassInterface 0 means no class interface is generated, so callers reach members only
+    /// ClassInterfaceType.None means no class interface is generated, so callers reach members only
     /// through _Global and Global; the class itself is just the coclass creation point for the
     /// global object.
     /// </summary>
-    [ComImport, Guid("44720443-94BF-4940-926D-4F38FECF2A47"), ClassInterface((short) 0), TypeLibType((short) 0x1b)]
+    [ComImport, Guid("44720443-94BF-4940-926D-4F38FECF2A47"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId | TypeLibTypeFlags.FHidden)]
     public class GlobalClass : _Global, Global
     {
         /// <summary>

@@ -16,7 +16,7 @@ using System.Security;
 /// </summary>
 [ComImport()]
 [Guid("91493496-5A91-11CF-8700-00AA0060263B")]
-[TypeLibType((short)4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 public interface ParagraphFormat : _IKsoDispObj
 {
     [DispId(1000)]
@@ -50,27 +50,27 @@ public interface ParagraphFormat : _IKsoDispObj
     /// Removing or reordering them shifts every later member onto the wrong native entry.
     /// </summary>
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435201)]
     void zimp_DispObj_Reserved1();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435202)]
     void zimp_DispObj_Reserved2();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435203)]
     void zimp_DispObj_Reserved3();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435204)]
     void zimp_DispObj_Reserved4();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435205)]
     void zimp_DispObj_Reserved5();
 

@@ -16,7 +16,7 @@ using System.Security;
 /// </summary>
 [ComImport()]
 [Guid("44720477-94BF-4940-926D-4F38FECF2A47")]
-[TypeLibType((short)4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 public interface PlaceholderFormat : _IKsoDispObj
 {
     [DispId(1000)]
@@ -50,27 +50,27 @@ public interface PlaceholderFormat : _IKsoDispObj
     /// though callers never use them.
     /// </summary>
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435201)]
     void zimp_DispObj_Reserved1();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435202)]
     void zimp_DispObj_Reserved2();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435203)]
     void zimp_DispObj_Reserved3();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435204)]
     void zimp_DispObj_Reserved4();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435205)]
     void zimp_DispObj_Reserved5();
 

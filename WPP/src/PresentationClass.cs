@@ -15,7 +15,7 @@ using System.Runtime.Versioning;
 [ComImport()]
 [Guid("44720444-94BF-4940-926D-4F38FECF2A47")]
 [ClassInterface(ClassInterfaceType.None)]
-[TypeLibType((short)2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class PresentationClass : _Presentation, Presentation, PresEvents_Event
 {
     /// <summary>
@@ -23,28 +23,28 @@ public class PresentationClass : _Presentation, Presentation, PresEvents_Event
     /// goes by DispId and interface, so the order in this class does not affect dispatch.
     /// </summary>
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435201)]
     public virtual extern void zimp_DispObj_Reserved1();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(268435202)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public virtual extern void zimp_DispObj_Reserved2();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435204)]
     public virtual extern void zimp_DispObj_Reserved4();
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435205)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     public virtual extern void zimp_DispObj_Reserved5();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(268435203)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public virtual extern void zimp_DispObj_Reserved3();
 
     /// <summary>

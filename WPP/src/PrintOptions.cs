@@ -15,7 +15,7 @@ using System.Security;
 /// </summary>
 [ComImport()]
 [Guid("4472045D-94BF-4940-926D-4F38FECF2A47")]
-[TypeLibType((short)4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 public interface PrintOptions : _IKsoDispObj
 {
     [DispId(1000)]
@@ -49,28 +49,28 @@ public interface PrintOptions : _IKsoDispObj
     /// which has no effect. Only the member order in the interface matters.
     /// </summary>
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435201)]
     void zimp_DispObj_Reserved1();
 
     [DispId(268435202)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved2();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(268435203)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved3();
 
     [DispId(268435204)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved4();
 
     [DispId(268435205)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved5();
 
     [DispId(268435206)]

@@ -15,7 +15,7 @@ using System.Security;
 /// </summary>
 [ComImport()]
 [Guid("4472045F-94BF-4940-926D-4F38FECF2A47")]
-[TypeLibType((short)4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 public interface PrintRange : _IKsoDispObj
 {
     [DispId(1000)]
@@ -50,27 +50,27 @@ public interface PrintRange : _IKsoDispObj
     /// </summary>
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(268435201)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved1();
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435202)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved2();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435203)]
     void zimp_DispObj_Reserved3();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(268435204)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved4();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(268435205)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved5();
 
     [DispId(268435206)]

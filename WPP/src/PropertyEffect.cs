@@ -16,7 +16,7 @@ using System.Security;
 /// </summary>
 [ComImport()]
 [Guid("447204E9-94BF-4940-926D-4F38FECF2A47")]
-[TypeLibType((short)4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 public interface PropertyEffect : _IKsoDispObj
 {
     [DispId(1000)]
@@ -50,26 +50,26 @@ public interface PropertyEffect : _IKsoDispObj
     /// each DispId must remain unique and ascending in declaration order.
     /// </summary>
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435201)]
     void zimp_DispObj_Reserved1();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(268435202)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved2();
 
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435203)]
     void zimp_DispObj_Reserved3();
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435204)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved4();
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435205)]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved5();

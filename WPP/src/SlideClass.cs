@@ -21,15 +21,15 @@ namespace WPP
     public class SlideClass : _Slide, Slide, SldEvents_Event
     {
         // Methods
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF01)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF01)]
         public virtual extern void zimp_DispObj_Reserved1();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF02)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF02)]
         public virtual extern void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF03)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF03)]
         public virtual extern void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF04)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF04)]
         public virtual extern void zimp_DispObj_Reserved4();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x0FFFFF05)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF05)]
         public virtual extern void zimp_DispObj_Reserved5();
         /// <summary>
         /// Late-bound calls dispatch by DispId, so these numbers must match the server's. Select,

@@ -42,19 +42,19 @@ namespace WPP
         get; }
 
         // Methods
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF01), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF01), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
         /// <summary>
-        /// TypeLibFunc 0x40 hides these placeholders, but they still hold vtable slots. Deleting or
+        /// TypeLibFuncFlags.FHidden hides these placeholders, but they still hold vtable slots. Deleting or
         /// moving one shifts every later member and misroutes early-bound calls.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0x0FFFFF02), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF02), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [DispId(0x0FFFFF03), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF03), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF04), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF04), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved4();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF05)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF05)]
         void zimp_DispObj_Reserved5();
 
         /// <summary>

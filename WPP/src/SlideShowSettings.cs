@@ -36,18 +36,18 @@ namespace WPP
         get; }
 
         // Methods
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF01), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF01), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
         /// <summary>
         /// Hidden placeholders that keep later members in their slots; leave them in place.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF02), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF02), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc(0x40), DispId(0x0FFFFF03), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF03), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc(0x40), DispId(0x0FFFFF04), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF04), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [DispId(0x0FFFFF05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x0FFFFF05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
 
         [DispId(0x0FFFFF06)]

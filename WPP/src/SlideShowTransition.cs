@@ -35,18 +35,18 @@ namespace WPP
         get; }
 
         // Methods
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x0FFFFF01)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF01)]
         void zimp_DispObj_Reserved1();
         /// <summary>
         /// Hidden placeholders kept only for their slot positions; do not remove or reorder them.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0x0FFFFF02), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF02), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF03)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF03)]
         void zimp_DispObj_Reserved3();
-        [DispId(0x0FFFFF04), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF04), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [TypeLibFunc(0x40), DispId(0x0FFFFF05), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF05), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
 
         /// <summary>

@@ -39,15 +39,15 @@ namespace WPP
         get; }
 
         // Methods
-        [TypeLibFunc(0x40), DispId(0x0FFFFF01), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF01), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF02)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF02)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF03)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF03)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF04)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF04)]
         void zimp_DispObj_Reserved4();
-        [DispId(0x0FFFFF05), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF05), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
 
         [DispId(0x0FFFFF06)]

@@ -34,18 +34,18 @@ namespace WPP
         get; }
 
         // Methods
-        [TypeLibFunc(0x40), DispId(0x0FFFFF01), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF01), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         /// <summary>
         /// Hidden reserved slots that keep later members in place; leave them as declared.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF02), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF02), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
-        [DispId(0x0FFFFF03), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x0FFFFF03), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF04), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF04), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved4();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF05)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF05)]
         void zimp_DispObj_Reserved5();
 
         [DispId(0x0FFFFF06)]
