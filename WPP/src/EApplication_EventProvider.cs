@@ -17,7 +17,7 @@ internal sealed partial class EApplication_EventProvider : WPP.EApplication_Even
 		// m_ConnectionPoint is assigned only afterwards, so it stays null and a later add_ call
 		// tries Init again.
 		m_ConnectionPointContainer.FindConnectionPoint(ref g, out icp);
-		m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) icp;
+		m_ConnectionPoint = icp;
 		// A new list replaces any earlier one, which is null by the time Init runs again.
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}

@@ -58,7 +58,7 @@ namespace WPP
 				71
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ret);
-			this.m_ConnectionPoint = (ret as IConnectionPoint);
+			this.m_ConnectionPoint = ret;
 			// Init replaces the helper list. It runs only while m_ConnectionPoint is null, and at
 			// that point the list is null too.
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -122,7 +122,7 @@ namespace WPP
 				71
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ret);
-			this.m_ConnectionPoint = (ret as IConnectionPoint);
+			this.m_ConnectionPoint = ret;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -181,7 +181,7 @@ namespace WPP
 				71
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ret);
-			this.m_ConnectionPoint = (ret as IConnectionPoint);
+			this.m_ConnectionPoint = ret;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -264,7 +264,7 @@ namespace WPP
 				59
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ret);
-			this.m_ConnectionPoint = (ret as IConnectionPoint);
+			this.m_ConnectionPoint = ret;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -283,15 +283,15 @@ namespace WPP
 						// last remove released it.
 						this.Init();
 					}
-					OCXExtenderEvents_SinkHelper oCXExtenderEvents_SinkHelper = new OCXExtenderEvents_SinkHelper();
+					OCXExtenderEvents_SinkHelper helper = new OCXExtenderEvents_SinkHelper();
 					int dwCookie = 0;
 					// Each add advises a new sink, so every handler has its own cookie. The
 					// delegate is set only after Advise, so a callback arriving in between finds
 					// it null and does nothing.
-					this.m_ConnectionPoint.Advise(oCXExtenderEvents_SinkHelper, out dwCookie);
-					oCXExtenderEvents_SinkHelper.m_dwCookie = dwCookie;
-					oCXExtenderEvents_SinkHelper.m_GotFocusDelegate = value;
-					this.m_aEventSinkHelpers.Add(oCXExtenderEvents_SinkHelper);
+					this.m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					helper.m_GotFocusDelegate = value;
+					this.m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -313,17 +313,17 @@ namespace WPP
 						{
 							while (i < count)
 							{
-								OCXExtenderEvents_SinkHelper oCXExtenderEvents_SinkHelper = (OCXExtenderEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+								OCXExtenderEvents_SinkHelper helper = (OCXExtenderEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 								// Only the first helper whose GotFocus delegate equals the handler
 								// is removed. Delegate equality compares target and method, so a
 								// handler added twice needs two removals. Helpers holding only a
 								// LostFocus delegate are skipped.
-								if (oCXExtenderEvents_SinkHelper.m_GotFocusDelegate != null && oCXExtenderEvents_SinkHelper.m_GotFocusDelegate.Equals(value))
+								if (helper.m_GotFocusDelegate != null && helper.m_GotFocusDelegate.Equals(value))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
 									// Unadvise with this helper's own cookie detaches only that
 									// sink, and other subscribers stay connected.
-									this.m_ConnectionPoint.Unadvise(oCXExtenderEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 									// count was read before RemoveAt, so a value of 1 means the
 									// list is now empty. The connection point is then released and
 									// both fields are nulled, so the next add calls Init again.
@@ -362,12 +362,12 @@ namespace WPP
 					{
 						this.Init();
 					}
-					OCXExtenderEvents_SinkHelper oCXExtenderEvents_SinkHelper = new OCXExtenderEvents_SinkHelper();
+					OCXExtenderEvents_SinkHelper helper = new OCXExtenderEvents_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(oCXExtenderEvents_SinkHelper, out dwCookie);
-					oCXExtenderEvents_SinkHelper.m_dwCookie = dwCookie;
-					oCXExtenderEvents_SinkHelper.m_LostFocusDelegate = value;
-					this.m_aEventSinkHelpers.Add(oCXExtenderEvents_SinkHelper);
+					this.m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					helper.m_LostFocusDelegate = value;
+					this.m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -387,13 +387,13 @@ namespace WPP
 						{
 							while (i < count)
 							{
-								OCXExtenderEvents_SinkHelper oCXExtenderEvents_SinkHelper = (OCXExtenderEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+								OCXExtenderEvents_SinkHelper helper = (OCXExtenderEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 								// This matches the GotFocus remove above, but for LostFocus
 								// delegates.
-								if (oCXExtenderEvents_SinkHelper.m_LostFocusDelegate != null && oCXExtenderEvents_SinkHelper.m_LostFocusDelegate.Equals(value))
+								if (helper.m_LostFocusDelegate != null && helper.m_LostFocusDelegate.Equals(value))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(oCXExtenderEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 									// count was taken before RemoveAt, so 1 means the last sink is
 									// gone and the connection point is dropped.
 									if (count <= 1)
